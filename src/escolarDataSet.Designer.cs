@@ -3,6 +3,81 @@ namespace Alumnos_MovilidadIntercambio {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class escolarDataSet : global::System.Data.DataSet {
+        
+        private EquivalenciasDeCalificacionesDataTable tableEquivalenciasDeCalificaciones;
+        
+        private InstitucionesDataTable tableInstituciones;
+        
+        private AdministraEquivalenciasDeCalificacionesDataTable tableAdministraEquivalenciasDeCalificaciones;
+        
+        private AdministraIESDataTable tableAdministraIES;
+        
+        private AdministraDESDataTable tableAdministraDES;
+        
+        private AdministraCarrerasExternasDataTable tableAdministraCarrerasExternas;
+        
+        private OrigenIESDataTable tableOrigenIES;
+        
+        private OrigenDESDataTable tableOrigenDES;
+        
+        private CarrerasExternasDataTable tableCarrerasExternas;
+        
+        private OpcionesMateriaDataTable tableOpcionesMateria;
+        
+        private OpcionesMateriaExternasDataTable tableOpcionesMateriaExternas;
+        
+        private FacultadDataTable tableFacultad;
+        
+        private BuscaClaveMateriasExternasDataTable tableBuscaClaveMateriasExternas;
+        
+        private BuscaClaveMateriaInternaDataTable tableBuscaClaveMateriaInterna;
+        
+        private BuscaRevalidacionesExistentesDataTable tableBuscaRevalidacionesExistentes;
+        
+        private MateriasExternasDataTable tableMateriasExternas;
+        
+        private MateriasRevalidacionesExternasDataTable tableMateriasRevalidacionesExternas;
+        
+        private ObtenUltimoIdRevalidacionDataTable tableObtenUltimoIdRevalidacion;
+        
+        private RevalidacionesDataTable tableRevalidaciones;
+        
+        private MateriasRevalidacionesExternasPorAlumnoDataTable tableMateriasRevalidacionesExternasPorAlumno;
+        
+        private RevisaEsquemaNoRepetidoDataTable tableRevisaEsquemaNoRepetido;
+        
+        private UsoIESDataTable tableUsoIES;
+        
+        private UsoDESDataTable tableUsoDES;
+        
+        private UsoCEXDataTable tableUsoCEX;
+        
+        private PaisesDataTable tablePaises;
+        
+        private UsoEnDADataTable tableUsoEnDA;
+        
+        private UsoEnPDADataTable tableUsoEnPDA;
+        
+        private UsoEnAPDADataTable tableUsoEnAPDA;
+        
+        private MateriasExternasNoUsadasDataTable tableMateriasExternasNoUsadas;
+        
+        private CarrerasDataTable tableCarreras;
+        
+        private PlanesEstudiosDataTable tablePlanesEstudios;
+        
+        private GradosDataTable tableGrados;
+        
+        private UsoPaisDataTable tableUsoPais;
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public escolarDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
@@ -535,6 +610,632 @@ namespace Alumnos_MovilidadIntercambio {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeFacultad() {
             return false;
+        }
+        
+        /// <summary>
+        ///Represents the members that every DataTable of escolarDataSet shares.
+        ///</summary>
+        public abstract partial class escolarDataTableBase : global::System.Data.DataTable {
+            
+            protected escolarDataTableBase(string tableName) {
+                this.TableName = tableName;
+            }
+            
+            protected escolarDataTableBase(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                this.CaseSensitive = table.CaseSensitive;
+                this.Locale = table.Locale;
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class EquivalenciasDeCalificacionesDataTable : escolarDataTableBase {
+            public EquivalenciasDeCalificacionesDataTable() : base("EquivalenciasDeCalificaciones") {
+            }
+            internal EquivalenciasDeCalificacionesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class InstitucionesDataTable : escolarDataTableBase {
+            public InstitucionesDataTable() : base("Instituciones") {
+            }
+            internal InstitucionesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class AdministraEquivalenciasDeCalificacionesDataTable : escolarDataTableBase {
+            public AdministraEquivalenciasDeCalificacionesDataTable() : base("AdministraEquivalenciasDeCalificaciones") {
+            }
+            internal AdministraEquivalenciasDeCalificacionesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class AdministraIESDataTable : escolarDataTableBase {
+            public AdministraIESDataTable() : base("AdministraIES") {
+            }
+            internal AdministraIESDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class AdministraDESDataTable : escolarDataTableBase {
+            public AdministraDESDataTable() : base("AdministraDES") {
+            }
+            internal AdministraDESDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class AdministraCarrerasExternasDataTable : escolarDataTableBase {
+            public AdministraCarrerasExternasDataTable() : base("AdministraCarrerasExternas") {
+            }
+            internal AdministraCarrerasExternasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class OrigenIESDataTable : escolarDataTableBase {
+            public OrigenIESDataTable() : base("OrigenIES") {
+            }
+            internal OrigenIESDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class OrigenDESDataTable : escolarDataTableBase {
+            public OrigenDESDataTable() : base("OrigenDES") {
+            }
+            internal OrigenDESDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class CarrerasExternasDataTable : escolarDataTableBase {
+            public CarrerasExternasDataTable() : base("CarrerasExternas") {
+            }
+            internal CarrerasExternasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class OpcionesMateriaDataTable : escolarDataTableBase {
+            public OpcionesMateriaDataTable() : base("OpcionesMateria") {
+            }
+            internal OpcionesMateriaDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class OpcionesMateriaExternasDataTable : escolarDataTableBase {
+            public OpcionesMateriaExternasDataTable() : base("OpcionesMateriaExternas") {
+            }
+            internal OpcionesMateriaExternasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class FacultadDataTable : escolarDataTableBase {
+            public FacultadDataTable() : base("Facultad") {
+            }
+            internal FacultadDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class BuscaClaveMateriasExternasDataTable : escolarDataTableBase {
+            public BuscaClaveMateriasExternasDataTable() : base("BuscaClaveMateriasExternas") {
+            }
+            internal BuscaClaveMateriasExternasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class BuscaClaveMateriaInternaDataTable : escolarDataTableBase {
+            public BuscaClaveMateriaInternaDataTable() : base("BuscaClaveMateriaInterna") {
+            }
+            internal BuscaClaveMateriaInternaDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class BuscaRevalidacionesExistentesDataTable : escolarDataTableBase {
+            public BuscaRevalidacionesExistentesDataTable() : base("BuscaRevalidacionesExistentes") {
+            }
+            internal BuscaRevalidacionesExistentesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class MateriasExternasDataTable : escolarDataTableBase {
+            public MateriasExternasDataTable() : base("MateriasExternas") {
+            }
+            internal MateriasExternasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class MateriasRevalidacionesExternasDataTable : escolarDataTableBase {
+            public MateriasRevalidacionesExternasDataTable() : base("MateriasRevalidacionesExternas") {
+            }
+            internal MateriasRevalidacionesExternasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class ObtenUltimoIdRevalidacionDataTable : escolarDataTableBase {
+            public ObtenUltimoIdRevalidacionDataTable() : base("ObtenUltimoIdRevalidacion") {
+            }
+            internal ObtenUltimoIdRevalidacionDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class RevalidacionesDataTable : escolarDataTableBase {
+            public RevalidacionesDataTable() : base("Revalidaciones") {
+            }
+            internal RevalidacionesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class MateriasRevalidacionesExternasPorAlumnoDataTable : escolarDataTableBase {
+            public MateriasRevalidacionesExternasPorAlumnoDataTable() : base("MateriasRevalidacionesExternasPorAlumno") {
+            }
+            internal MateriasRevalidacionesExternasPorAlumnoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class RevisaEsquemaNoRepetidoDataTable : escolarDataTableBase {
+            public RevisaEsquemaNoRepetidoDataTable() : base("RevisaEsquemaNoRepetido") {
+            }
+            internal RevisaEsquemaNoRepetidoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class UsoIESDataTable : escolarDataTableBase {
+            public UsoIESDataTable() : base("UsoIES") {
+            }
+            internal UsoIESDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class UsoDESDataTable : escolarDataTableBase {
+            public UsoDESDataTable() : base("UsoDES") {
+            }
+            internal UsoDESDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class UsoCEXDataTable : escolarDataTableBase {
+            public UsoCEXDataTable() : base("UsoCEX") {
+            }
+            internal UsoCEXDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class PaisesDataTable : escolarDataTableBase {
+            public PaisesDataTable() : base("Paises") {
+            }
+            internal PaisesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class UsoEnDADataTable : escolarDataTableBase {
+            public UsoEnDADataTable() : base("UsoEnDA") {
+            }
+            internal UsoEnDADataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class UsoEnPDADataTable : escolarDataTableBase {
+            public UsoEnPDADataTable() : base("UsoEnPDA") {
+            }
+            internal UsoEnPDADataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class UsoEnAPDADataTable : escolarDataTableBase {
+            public UsoEnAPDADataTable() : base("UsoEnAPDA") {
+            }
+            internal UsoEnAPDADataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class MateriasExternasNoUsadasDataTable : escolarDataTableBase {
+            public MateriasExternasNoUsadasDataTable() : base("MateriasExternasNoUsadas") {
+            }
+            internal MateriasExternasNoUsadasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class CarrerasDataTable : escolarDataTableBase {
+            public CarrerasDataTable() : base("Carreras") {
+            }
+            internal CarrerasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class PlanesEstudiosDataTable : escolarDataTableBase {
+            public PlanesEstudiosDataTable() : base("PlanesEstudios") {
+            }
+            internal PlanesEstudiosDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class GradosDataTable : escolarDataTableBase {
+            public GradosDataTable() : base("Grados") {
+            }
+            internal GradosDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+        
+        public partial class UsoPaisDataTable : escolarDataTableBase {
+            public UsoPaisDataTable() : base("UsoPais") {
+            }
+            internal UsoPaisDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+    }
+}
+namespace Alumnos_MovilidadIntercambio.escolarDataSetTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and the commands that every table adapter of escolarDataSet shares.
+    ///</summary>
+    public abstract partial class escolarTableAdapterBase : global::System.ComponentModel.Component {
+        
+        private global::MySqlConnector.MySqlConnection _connection;
+        
+        private bool _clearBeforeFill;
+        
+        private long _ultimoID;
+        
+        internal global::MySqlConnector.MySqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::MySqlConnector.MySqlConnection(global::Alumnos_MovilidadIntercambio.Properties.Settings.Default.escolarConnectionString);
+                }
+                return this._connection;
+            }
+        }
+        
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        public virtual long ultimoID() {
+            return this._ultimoID;
+        }
+        
+        protected TTable Llena<TTable>(TTable dataTable, string sql, params object[] valores)
+                    where TTable : global::System.Data.DataTable {
+            global::MySqlConnector.MySqlDataAdapter adapter = new global::MySqlConnector.MySqlDataAdapter(this.Comando(sql, valores));
+            adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        protected int Ejecuta(string sql, params object[] valores) {
+            global::MySqlConnector.MySqlCommand command = this.Comando(sql, valores);
+            this.Connection.Open();
+            try {
+                int returnValue = command.ExecuteNonQuery();
+                this._ultimoID = command.LastInsertedId;
+                return returnValue;
+            }
+            finally {
+                this.Connection.Close();
+            }
+        }
+        
+        private global::MySqlConnector.MySqlCommand Comando(string sql, object[] valores) {
+            global::MySqlConnector.MySqlCommand command = new global::MySqlConnector.MySqlCommand(sql, this.Connection);
+            for (int i = 0; (i < valores.Length); i = (i + 1)) {
+                command.Parameters.Add(new global::MySqlConnector.MySqlParameter(null, valores[i]));
+            }
+            return command;
+        }
+    }
+    
+    public partial class InstitucionesTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.InstitucionesDataTable GetData(string clave_ies, string clave_des, string clave_ce) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.InstitucionesDataTable(),
+                "SELECT i.clave_ies, i.nombre AS nombre_ies, i.clave_pais, d.clave_des, d.nombre AS nombre_des, " +
+                "c.clave_carrera_externa, c.nombre AS nombre_ce, c.clave_grado FROM ies i " +
+                "JOIN des d ON d.clave_ies = i.clave_ies " +
+                "JOIN carreras_externas c ON c.clave_ies = d.clave_ies AND c.clave_des = d.clave_des " +
+                "WHERE i.clave_ies LIKE ? AND d.clave_des LIKE ? AND c.clave_carrera_externa LIKE ? " +
+                "ORDER BY i.clave_ies, d.clave_des, c.clave_carrera_externa", clave_ies, clave_des, clave_ce);
+        }
+    }
+    
+    public partial class EquivalenciasDeCalificacionesTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.EquivalenciasDeCalificacionesDataTable GetData(long clave_ies) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.EquivalenciasDeCalificacionesDataTable(),
+                "SELECT calificacion_externa, calificacion_interna, descripcion FROM equivalencias_calificaciones " +
+                "WHERE clave_ies = ? ORDER BY calificacion_externa, calificacion_interna", clave_ies);
+        }
+    }
+    
+    public partial class AdministraEquivalenciasDeCalificacionesTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraEquivalenciasDeCalificacionesDataTable GetData(long clave_ies, string calificacion_externa, string calificacion_interna) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraEquivalenciasDeCalificacionesDataTable(),
+                "SELECT clave_ies, calificacion_externa, calificacion_interna, descripcion FROM equivalencias_calificaciones " +
+                "WHERE clave_ies = ? AND calificacion_externa = ? AND calificacion_interna = ?", clave_ies, calificacion_externa, calificacion_interna);
+        }
+        
+        public virtual int insertar(long clave_ies, string calificacion_externa, string calificacion_interna, string descripcion) {
+            return this.Ejecuta("INSERT INTO equivalencias_calificaciones (clave_ies, calificacion_externa, calificacion_interna, descripcion) " +
+                "VALUES (?, ?, ?, ?)", clave_ies, calificacion_externa, calificacion_interna, descripcion);
+        }
+        
+        public virtual int editar(string calificacion_externa, string calificacion_interna, string descripcion, long clave_ies, string calificacion_externa_original, string calificacion_interna_original) {
+            return this.Ejecuta("UPDATE equivalencias_calificaciones SET calificacion_externa = ?, calificacion_interna = ?, descripcion = ? " +
+                "WHERE clave_ies = ? AND calificacion_externa = ? AND calificacion_interna = ?",
+                calificacion_externa, calificacion_interna, descripcion, clave_ies, calificacion_externa_original, calificacion_interna_original);
+        }
+        
+        public virtual int quitar(long clave_ies, string calificacion_externa, string calificacion_interna) {
+            return this.Ejecuta("DELETE FROM equivalencias_calificaciones WHERE clave_ies = ? AND calificacion_externa = ? AND calificacion_interna = ?",
+                clave_ies, calificacion_externa, calificacion_interna);
+        }
+    }
+    
+    public partial class RevisaEsquemaNoRepetidoTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.RevisaEsquemaNoRepetidoDataTable GetData(string nombre_ies, string nombre_des, string nombre_ce, int clave_pais, string clave_grado) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.RevisaEsquemaNoRepetidoDataTable(),
+                "SELECT i.clave_ies, d.clave_des, c.clave_carrera_externa FROM ies i " +
+                "JOIN des d ON d.clave_ies = i.clave_ies " +
+                "JOIN carreras_externas c ON c.clave_ies = d.clave_ies AND c.clave_des = d.clave_des " +
+                "WHERE i.nombre = ? AND d.nombre = ? AND c.nombre = ? AND i.clave_pais = ? AND c.clave_grado = ?",
+                nombre_ies, nombre_des, nombre_ce, clave_pais, clave_grado);
+        }
+    }
+    
+    public partial class AdministraIESTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraIESDataTable GetData(string nombre) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraIESDataTable(),
+                "SELECT clave_ies, nombre, clave_pais FROM ies WHERE nombre = ?", nombre);
+        }
+        
+        public virtual int insertar(string nombre, decimal clave_pais) {
+            return this.Ejecuta("INSERT INTO ies (nombre, clave_pais) VALUES (?, ?)", nombre, clave_pais);
+        }
+        
+        public virtual int editar(string nombre, decimal clave_pais, long clave_ies) {
+            return this.Ejecuta("UPDATE ies SET nombre = ?, clave_pais = ? WHERE clave_ies = ?", nombre, clave_pais, clave_ies);
+        }
+    }
+    
+    public partial class AdministraDESTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraDESDataTable GetData(long clave_ies, string nombre) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraDESDataTable(),
+                "SELECT clave_ies, clave_des, nombre FROM des WHERE clave_ies = ? AND nombre = ?", clave_ies, nombre);
+        }
+        
+        public virtual int insertar(long clave_ies, string nombre) {
+            return this.Ejecuta("INSERT INTO des (clave_ies, nombre) VALUES (?, ?)", clave_ies, nombre);
+        }
+        
+        public virtual int editar(string nombre, long clave_ies, long clave_des) {
+            return this.Ejecuta("UPDATE des SET nombre = ? WHERE clave_ies = ? AND clave_des = ?", nombre, clave_ies, clave_des);
+        }
+    }
+    
+    public partial class AdministraCarrerasExternasTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraCarrerasExternasDataTable GetData(string nombre, long clave_ies, long clave_des) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.AdministraCarrerasExternasDataTable(),
+                "SELECT clave_ies, clave_des, clave_carrera_externa, nombre, clave_grado FROM carreras_externas " +
+                "WHERE nombre = ? AND clave_ies = ? AND clave_des = ?", nombre, clave_ies, clave_des);
+        }
+        
+        public virtual int insertar(long clave_ies, long clave_des, string nombre, string clave_grado) {
+            return this.Ejecuta("INSERT INTO carreras_externas (clave_ies, clave_des, nombre, clave_grado) VALUES (?, ?, ?, ?)",
+                clave_ies, clave_des, nombre, clave_grado);
+        }
+        
+        public virtual int editar(string nombre, string clave_grado, long clave_ies, long clave_des, long clave_carrera_externa) {
+            return this.Ejecuta("UPDATE carreras_externas SET nombre = ?, clave_grado = ? " +
+                "WHERE clave_ies = ? AND clave_des = ? AND clave_carrera_externa = ?", nombre, clave_grado, clave_ies, clave_des, clave_carrera_externa);
+        }
+    }
+    
+    public partial class PaisesTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.PaisesDataTable GetData() {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.PaisesDataTable(),
+                "SELECT clave_pais, nombre FROM paises ORDER BY nombre");
+        }
+        
+        public virtual int Insertar(string nombre) {
+            return this.Ejecuta("INSERT INTO paises (nombre) VALUES (?)", nombre);
+        }
+        
+        public virtual int Editar(string nombre, int clave_pais) {
+            return this.Ejecuta("UPDATE paises SET nombre = ? WHERE clave_pais = ?", nombre, clave_pais);
+        }
+        
+        public virtual int Eliminar(int clave_pais) {
+            return this.Ejecuta("DELETE FROM paises WHERE clave_pais = ?", clave_pais);
+        }
+    }
+    
+    public partial class GradosTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.GradosDataTable GetData() {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.GradosDataTable(),
+                "SELECT clave_grado, nombre FROM grados ORDER BY nombre");
+        }
+    }
+    
+    public partial class UsoPaisTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.UsoPaisDataTable GetData(int clave_pais) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.UsoPaisDataTable(),
+                "SELECT clave_ies, nombre FROM ies WHERE clave_pais = ?", clave_pais);
+        }
+    }
+    
+    public partial class RevalidacionesTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.RevalidacionesDataTable GetData(long clave_ies, long clave_des, long clave_carrera_externa) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.RevalidacionesDataTable(),
+                "SELECT r.id, r.id_revalidacion, e.nombre AS nombre_materia_externa, m.nombre AS nombre_materia_interna " +
+                "FROM materias_revalidaciones_externas r " +
+                "JOIN materias_externas e ON e.clave_materia_externa = r.clave_materia_externa " +
+                "JOIN materias m ON m.clave_materia = r.clave_materia_interna " +
+                "WHERE r.clave_ies = ? AND r.clave_des = ? AND r.clave_carrera_externa = ? " +
+                "ORDER BY r.id_revalidacion, r.id", clave_ies, clave_des, clave_carrera_externa);
+        }
+    }
+    
+    public partial class MateriasRevalidacionesExternasPorAlumnoTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasRevalidacionesExternasPorAlumnoDataTable GetData(decimal clave_unica, long id_revalidacion) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasRevalidacionesExternasPorAlumnoDataTable(),
+                "SELECT id_revalidacion, clave_unica FROM materias_revalidaciones_externas_por_alumno " +
+                "WHERE clave_unica <> ? AND id_revalidacion = ?", clave_unica, id_revalidacion);
+        }
+        
+        public virtual int quitaRevalidaciones(decimal clave_unica) {
+            return this.Ejecuta("DELETE FROM materias_revalidaciones_externas_por_alumno WHERE clave_unica = ?", clave_unica);
+        }
+        
+        public virtual int insertar(long id_revalidacion, decimal clave_unica) {
+            return this.Ejecuta("INSERT INTO materias_revalidaciones_externas_por_alumno (id_revalidacion, clave_unica) VALUES (?, ?)",
+                id_revalidacion, clave_unica);
+        }
+    }
+    
+    public partial class MateriasRevalidacionesExternasTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasRevalidacionesExternasDataTable GetData(long id) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasRevalidacionesExternasDataTable(),
+                "SELECT r.id, r.id_revalidacion, r.clave_materia_externa, e.nombre AS nombre_materia_externa, " +
+                "r.clave_materia_interna, m.nombre AS nombre_materia_interna " +
+                "FROM materias_revalidaciones_externas r " +
+                "JOIN materias_externas e ON e.clave_materia_externa = r.clave_materia_externa " +
+                "JOIN materias m ON m.clave_materia = r.clave_materia_interna WHERE r.id = ?", id);
+        }
+        
+        public virtual int quitar(long id) {
+            return this.Ejecuta("DELETE FROM materias_revalidaciones_externas WHERE id = ?", id);
+        }
+        
+        public virtual int Inserta(long id_revalidacion, long clave_ies, long clave_des, long clave_carrera_externa, int clave_materia_externa, int clave_materia_interna, string clave_carrera, int clave_plan_estudios) {
+            return this.Ejecuta("INSERT INTO materias_revalidaciones_externas (id_revalidacion, clave_ies, clave_des, clave_carrera_externa, " +
+                "clave_materia_externa, clave_materia_interna, clave_carrera, clave_plan_estudios) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                id_revalidacion, clave_ies, clave_des, clave_carrera_externa, clave_materia_externa, clave_materia_interna, clave_carrera, clave_plan_estudios);
+        }
+    }
+    
+    public partial class MateriasExternasTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasExternasDataTable GetData(long clave_ies, long clave_des, long clave_carrera_externa) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasExternasDataTable(),
+                "SELECT clave_materia_externa, nombre FROM materias_externas " +
+                "WHERE clave_ies = ? AND clave_des = ? AND clave_carrera_externa = ? ORDER BY clave_materia_externa DESC",
+                clave_ies, clave_des, clave_carrera_externa);
+        }
+        
+        public virtual int Insertar(long clave_ies, long clave_des, long clave_carrera_externa, string nombre) {
+            return this.Ejecuta("INSERT INTO materias_externas (clave_ies, clave_des, clave_carrera_externa, nombre) VALUES (?, ?, ?, ?)",
+                clave_ies, clave_des, clave_carrera_externa, nombre);
+        }
+        
+        public virtual int quitar(long clave_ies, long clave_des, long clave_carrera_externa, int clave_materia_externa) {
+            return this.Ejecuta("DELETE FROM materias_externas " +
+                "WHERE clave_ies = ? AND clave_des = ? AND clave_carrera_externa = ? AND clave_materia_externa = ?",
+                clave_ies, clave_des, clave_carrera_externa, clave_materia_externa);
+        }
+    }
+    
+    public partial class MateriasExternasNoUsadasTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasExternasNoUsadasDataTable GetData(long clave_ies, long clave_des, long clave_carrera_externa) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.MateriasExternasNoUsadasDataTable(),
+                "SELECT e.clave_materia_externa FROM materias_externas e " +
+                "WHERE e.clave_ies = ? AND e.clave_des = ? AND e.clave_carrera_externa = ? AND NOT EXISTS " +
+                "(SELECT r.id FROM materias_revalidaciones_externas r WHERE r.clave_materia_externa = e.clave_materia_externa)",
+                clave_ies, clave_des, clave_carrera_externa);
+        }
+    }
+    
+    public partial class OpcionesMateriaExternasTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.OpcionesMateriaExternasDataTable GetData(string texto, long clave_ies, long clave_des, long clave_carrera_externa) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.OpcionesMateriaExternasDataTable(),
+                "SELECT nombre AS materia FROM materias_externas WHERE nombre LIKE CONCAT('%', ?, '%') " +
+                "AND clave_ies = ? AND clave_des = ? AND clave_carrera_externa = ? ORDER BY nombre",
+                texto, clave_ies, clave_des, clave_carrera_externa);
+        }
+    }
+    
+    public partial class OpcionesMateriaTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.OpcionesMateriaDataTable GetData(string texto, string clave_carrera, decimal clave_plan_estudios) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.OpcionesMateriaDataTable(),
+                "SELECT nombre AS materia FROM materias WHERE nombre LIKE CONCAT('%', ?, '%') " +
+                "AND clave_carrera = ? AND clave_plan_estudios = ? ORDER BY nombre", texto, clave_carrera, clave_plan_estudios);
+        }
+    }
+    
+    public partial class FacultadTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.FacultadDataTable GetData() {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.FacultadDataTable(), "SELECT nombre FROM facultad");
+        }
+    }
+    
+    public partial class BuscaClaveMateriasExternasTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.BuscaClaveMateriasExternasDataTable GetData(string nombre, long clave_ies, long clave_des, long clave_carrera_externa) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.BuscaClaveMateriasExternasDataTable(),
+                "SELECT clave_materia_externa FROM materias_externas " +
+                "WHERE nombre = ? AND clave_ies = ? AND clave_des = ? AND clave_carrera_externa = ?",
+                nombre, clave_ies, clave_des, clave_carrera_externa);
+        }
+    }
+    
+    public partial class BuscaClaveMateriaInternaTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.BuscaClaveMateriaInternaDataTable GetData(string nombre) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.BuscaClaveMateriaInternaDataTable(),
+                "SELECT clave_materia, clave_plan_estudios, clave_carrera FROM materias WHERE nombre = ?", nombre);
+        }
+    }
+    
+    public partial class BuscaRevalidacionesExistentesTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.BuscaRevalidacionesExistentesDataTable GetData(int clave_materia_externa, int clave_materia_interna) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.BuscaRevalidacionesExistentesDataTable(),
+                "SELECT id, id_revalidacion FROM materias_revalidaciones_externas " +
+                "WHERE clave_materia_externa = ? AND clave_materia_interna = ?", clave_materia_externa, clave_materia_interna);
+        }
+    }
+    
+    public partial class ObtenUltimoIdRevalidacionTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.ObtenUltimoIdRevalidacionDataTable GetData() {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.ObtenUltimoIdRevalidacionDataTable(),
+                "SELECT MAX(id_revalidacion) AS id_revalidacion FROM materias_revalidaciones_externas");
+        }
+    }
+    
+    public partial class CarrerasTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.CarrerasDataTable GetData() {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.CarrerasDataTable(),
+                "SELECT clave_carrera, nombre, nombrecorto FROM carreras ORDER BY nombre");
+        }
+    }
+    
+    public partial class PlanesEstudiosTableAdapter : escolarTableAdapterBase {
+        
+        public virtual global::Alumnos_MovilidadIntercambio.escolarDataSet.PlanesEstudiosDataTable GetData(string clave_carrera) {
+            return this.Llena(new global::Alumnos_MovilidadIntercambio.escolarDataSet.PlanesEstudiosDataTable(),
+                "SELECT clave_plan_estudios FROM planes_estudios WHERE clave_carrera = ? ORDER BY clave_plan_estudios DESC", clave_carrera);
         }
     }
 }
