@@ -1,0 +1,78 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace Alumnos_MovilidadIntercambio.Tests
+{
+    public class PruebasPaises
+    {
+        static FormCapturaInstituciones AbreIES(string nombre, int clave_pais)
+        {
+            long[] c = Prueba.Institucion(nombre, clave_pais);
+            FormCapturaInstituciones f = new FormCapturaInstituciones(Prueba.CADENA, "EditarIES", c[0].ToString(), c[1].ToString(), c[2].ToString());
+            f.Show();
+            return f;
+        }
+
+        [Fact]
+        public void AgregarEditarYQuitarUnPais()
+        {
+            FormCapturaInstituciones f = AbreIES("IES PAISES", 1);
+            ComboBox paises = Prueba.Control<ComboBox>(f, "comboBoxPaises");
+
+            Prueba.AlAbrirse("FormCapturaPais", d =>
+            {
+                Prueba.Escribe(d, "textBoxNombrePais", " ITALIA ");
+                Prueba.Oprime(d, "buttonGuardar");
+            });
+            Prueba.Oprime(f, "buttonAgregarPais");
+            Assert.Equal("ITALIA", paises.Text);
+            string clave = Prueba.Valor("SELECT clave_pais FROM paises WHERE nombre = 'ITALIA'");
+
+            string anterior = null;
+            Prueba.AlAbrirse("FormCapturaPais", d =>
+            {
+                anterior = Prueba.Control<TextBox>(d, "textBoxNombrePais").Text;
+                Prueba.Escribe(d, "textBoxNombrePais", "ITALIA DEL NORTE");
+                Prueba.Oprime(d, "buttonGuardar");
+            });
+            Prueba.Oprime(f, "buttonEditarPais");
+            Assert.Equal("ITALIA", anterior);
+            Assert.Equal("ITALIA DEL NORTE", paises.Text);
+            Assert.Equal("ITALIA DEL NORTE", Prueba.Valor("SELECT nombre FROM paises WHERE clave_pais = ?", clave));
+
+            Assert.Equal("", Prueba.Mensaje(() => Prueba.Oprime(f, "buttonQuitarPais")));
+            Assert.Equal(-1, paises.Items.IndexOf("ITALIA DEL NORTE"));
+            Assert.Equal("", Prueba.Valor("SELECT nombre FROM paises WHERE clave_pais = ?", clave));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void UnPaisEnBlancoSeRechaza()
+        {
+            FormCapturaInstituciones f = AbreIES("IES PAIS EN BLANCO", 1);
+            string paises = Prueba.Valor("SELECT COUNT(*) FROM paises");
+            string mensaje = null;
+            Prueba.AlAbrirse("FormCapturaPais", d =>
+            {
+                Prueba.Escribe(d, "textBoxNombrePais", "  ");
+                mensaje = Prueba.Mensaje(() => Prueba.Oprime(d, "buttonGuardar"));
+                d.Close();
+            });
+            Prueba.Oprime(f, "buttonAgregarPais");
+            Assert.Equal("Te falta escribir el Nombre del País", mensaje);
+            Assert.Equal(paises, Prueba.Valor("SELECT COUNT(*) FROM paises"));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void NoSeQuitaUnPaisEnUso()
+        {
+            FormCapturaInstituciones f = AbreIES("IES EN ESPAÑA", 2);
+            Assert.Equal("ESPAÑA", Prueba.Control<ComboBox>(f, "comboBoxPaises").Text);
+            Assert.Equal("Este país no se puede quitar de la lista porque ya esta siendo usado en alguna Institución",
+                Prueba.Mensaje(() => Prueba.Oprime(f, "buttonQuitarPais")));
+            Assert.Equal("ESPAÑA", Prueba.Valor("SELECT nombre FROM paises WHERE clave_pais = 2"));
+            f.Dispose();
+        }
+    }
+}
