@@ -74,16 +74,16 @@ namespace Alumnos_MovilidadIntercambio
                         dataGridViewRevalidaciones.Rows[posicion_grid].Cells[0].Value = true;
                 }
                 // Cell 1 gathers the external subject names as "* name" lines, and a name already
-                // in the cell is not repeated.
+                // in the cell as a whole line is not repeated.
                 if (dataGridViewRevalidaciones.Rows[posicion_grid].Cells[1].Value == null)
                     dataGridViewRevalidaciones.Rows[posicion_grid].Cells[1].Value = "* " + dt.Rows[i]["nombre_materia_externa"].ToString() + "\r\n";
                 else
-                    if(!dataGridViewRevalidaciones.Rows[posicion_grid].Cells[1].Value.ToString().Contains(dt.Rows[i]["nombre_materia_externa"].ToString()))
+                    if(!dataGridViewRevalidaciones.Rows[posicion_grid].Cells[1].Value.ToString().Contains("* " + dt.Rows[i]["nombre_materia_externa"].ToString() + "\r\n"))
                         dataGridViewRevalidaciones.Rows[posicion_grid].Cells[1].Value += "* " + dt.Rows[i]["nombre_materia_externa"].ToString() + "\r\n";
                 if (dataGridViewRevalidaciones.Rows[posicion_grid].Cells[2].Value == null)
                     dataGridViewRevalidaciones.Rows[posicion_grid].Cells[2].Value = "* " + dt.Rows[i]["nombre_materia_interna"].ToString() + "\r\n";
                 else
-                    if (!dataGridViewRevalidaciones.Rows[posicion_grid].Cells[2].Value.ToString().Contains(dt.Rows[i]["nombre_materia_interna"].ToString()))
+                    if (!dataGridViewRevalidaciones.Rows[posicion_grid].Cells[2].Value.ToString().Contains("* " + dt.Rows[i]["nombre_materia_interna"].ToString() + "\r\n"))
                         dataGridViewRevalidaciones.Rows[posicion_grid].Cells[2].Value += "* " + dt.Rows[i]["nombre_materia_interna"].ToString() + "\r\n";
                 // Cell 3 gathers every row "id" of this equivalence as "a~b~c~". Delete splits
                 // this list and edit passes it on, so the separator must stay "~".
