@@ -69,6 +69,17 @@ namespace Alumnos_MovilidadIntercambio.Tests
             return new long[] { ies, des, ce };
         }
 
+        /// <summary>
+        /// Muestra FormCapturaInstituciones en esa modalidad con las primeras cuantas claves.
+        /// </summary>
+        public static FormCapturaInstituciones Instituciones(string modalidad, long[] claves, int cuantas)
+        {
+            FormCapturaInstituciones f = new FormCapturaInstituciones(CADENA, modalidad,
+                cuantas > 0 ? claves[0].ToString() : "", cuantas > 1 ? claves[1].ToString() : "", cuantas > 2 ? claves[2].ToString() : "");
+            f.Show();
+            return f;
+        }
+
         public static T Control<T>(Form forma, string nombre) where T : Control
         {
             return (T)forma.Controls.Find(nombre, true)[0];

@@ -5,15 +5,6 @@ namespace Alumnos_MovilidadIntercambio.Tests
 {
     public class PruebasEquivalencias
     {
-        static FormCapturaInstituciones AbreIES(string nombre, out long clave_ies)
-        {
-            long[] c = Prueba.Institucion(nombre);
-            clave_ies = c[0];
-            FormCapturaInstituciones f = new FormCapturaInstituciones(Prueba.CADENA, "EditarIES", c[0].ToString(), c[1].ToString(), c[2].ToString());
-            f.Show();
-            return f;
-        }
-
         static void Captura(Form f, string boton, string externa, string interna, string descripcion)
         {
             Prueba.AlAbrirse("FormCapturaEquivalencia", d =>
@@ -37,8 +28,8 @@ namespace Alumnos_MovilidadIntercambio.Tests
         [Fact]
         public void AgregarEditarYQuitarEquivalencias()
         {
-            long clave_ies;
-            FormCapturaInstituciones f = AbreIES("IES EQUIVALENCIAS", out clave_ies);
+            long clave_ies = Prueba.Institucion("IES EQUIVALENCIAS")[0];
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarIES", new[] { clave_ies }, 1);
             DataGridView grid = Prueba.Control<DataGridView>(f, "dataGridViewEQUIVALENCIAS");
             Captura(f, "buttonAgregarEquivalencia", "A", "10", "EXCELENTE");
             Captura(f, "buttonAgregarEquivalencia", " B ", "8", "");
@@ -67,8 +58,8 @@ namespace Alumnos_MovilidadIntercambio.Tests
         [Fact]
         public void SeRechazanCalificacionesEnBlancoYRepetidas()
         {
-            long clave_ies;
-            FormCapturaInstituciones f = AbreIES("IES EQUIVALENCIAS RECHAZADAS", out clave_ies);
+            long clave_ies = Prueba.Institucion("IES EQUIVALENCIAS RECHAZADAS")[0];
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarIES", new[] { clave_ies }, 1);
             Captura(f, "buttonAgregarEquivalencia", "A", "10", "");
             Captura(f, "buttonAgregarEquivalencia", "B", "9", "");
             Prueba.Control<DataGridView>(f, "dataGridViewEQUIVALENCIAS").Rows[1].Selected = true;

@@ -6,14 +6,6 @@ namespace Alumnos_MovilidadIntercambio.Tests
 {
     public class PruebasInstituciones
     {
-        static FormCapturaInstituciones Abre(string modalidad, long[] claves, int cuantas)
-        {
-            FormCapturaInstituciones f = new FormCapturaInstituciones(Prueba.CADENA, modalidad,
-                cuantas > 0 ? claves[0].ToString() : "", cuantas > 1 ? claves[1].ToString() : "", cuantas > 2 ? claves[2].ToString() : "");
-            f.Show();
-            return f;
-        }
-
         static void Selecciona(Form f, string combo, string texto)
         {
             ComboBox c = Prueba.Control<ComboBox>(f, combo);
@@ -29,7 +21,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         public void EditarIESCambiaNombreYPais()
         {
             long[] c = Prueba.Institucion("IES POR EDITAR");
-            FormCapturaInstituciones f = Abre("EditarIES", c, 3);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarIES", c, 3);
             Assert.Equal("MÉXICO", Prueba.Control<TextBox>(f, "textBoxPaisIES").Text);
             Prueba.Escribe(f, "textBoxNombreIES", "IES EDITADA");
             Selecciona(f, "comboBoxPaises", "FRANCIA");
@@ -44,7 +36,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         public void AgregarDESAgregaDependenciaConSuCarrera()
         {
             long[] c = Prueba.Institucion("IES CON DOS DES");
-            FormCapturaInstituciones f = Abre("AgregarDES", c, 1);
+            FormCapturaInstituciones f = Prueba.Instituciones("AgregarDES", c, 1);
             Assert.Equal("IES CON DOS DES", Prueba.Control<TextBox>(f, "textBoxNombreIES").Text);
             Prueba.Escribe(f, "textBoxNombreDES", "SEGUNDA DEPENDENCIA");
             Prueba.Escribe(f, "textBoxNombreCE", "MAESTRÍA EN REDES");
@@ -61,7 +53,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         public void EditarDESCambiaElNombreDeLaDependencia()
         {
             long[] c = Prueba.Institucion("IES DES EDITADA");
-            FormCapturaInstituciones f = Abre("EditarDES", c, 2);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarDES", c, 2);
             Assert.Equal("DEPENDENCIA", Prueba.Control<TextBox>(f, "textBoxNombreDES").Text);
             Prueba.Escribe(f, "textBoxNombreDES", "DEPENDENCIA NUEVA");
             Assert.Equal("", Guarda(f));
@@ -74,7 +66,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         public void AgregarCEAgregaCarreraALaDependencia()
         {
             long[] c = Prueba.Institucion("IES CON DOS CARRERAS");
-            FormCapturaInstituciones f = Abre("AgregarCE", c, 2);
+            FormCapturaInstituciones f = Prueba.Instituciones("AgregarCE", c, 2);
             Prueba.Escribe(f, "textBoxNombreCE", "OTRA CARRERA");
             Selecciona(f, "comboBoxGrado", "LICENCIATURA");
             Assert.Equal("", Guarda(f));
@@ -88,7 +80,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         public void EditarCECambiaNombreYGrado()
         {
             long[] c = Prueba.Institucion("IES CE EDITADA");
-            FormCapturaInstituciones f = Abre("EditarCE", c, 3);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarCE", c, 3);
             Assert.Equal("LICENCIATURA", Prueba.Control<TextBox>(f, "textBoxGrado").Text);
             Prueba.Escribe(f, "textBoxNombreCE", "CARRERA NUEVA");
             Selecciona(f, "comboBoxGrado", "No Especificado");
@@ -105,7 +97,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
             long[] c = Prueba.Institucion("IES DUPLICADA");
             string ies = Prueba.Valor("SELECT COUNT(*) FROM ies");
 
-            FormCapturaInstituciones f = Abre("AgregarIES", c, 0);
+            FormCapturaInstituciones f = Prueba.Instituciones("AgregarIES", c, 0);
             Prueba.Escribe(f, "textBoxNombreIES", "IES DUPLICADA");
             Prueba.Escribe(f, "textBoxNombreDES", "DEPENDENCIA");
             Prueba.Escribe(f, "textBoxNombreCE", "CARRERA");
@@ -118,13 +110,13 @@ namespace Alumnos_MovilidadIntercambio.Tests
             f.Dispose();
             Assert.Equal(ies, Prueba.Valor("SELECT COUNT(*) FROM ies"));
 
-            f = Abre("AgregarDES", c, 1);
+            f = Prueba.Instituciones("AgregarDES", c, 1);
             Prueba.Escribe(f, "textBoxNombreDES", "DEPENDENCIA");
             Prueba.Escribe(f, "textBoxNombreCE", "OTRA CARRERA");
             Assert.Equal("Ya existe una dependencia de esa institución con el nombre que proporcionaste.", Guarda(f));
             f.Dispose();
 
-            f = Abre("AgregarCE", c, 2);
+            f = Prueba.Instituciones("AgregarCE", c, 2);
             Prueba.Escribe(f, "textBoxNombreCE", "CARRERA");
             Selecciona(f, "comboBoxGrado", "MAESTRÍA");
             Assert.Equal("Ya existe una carrera de esa dependencia con el nombre que proporcionaste.", Guarda(f));
@@ -137,7 +129,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         public void SinCambiosCierraSinEscribir()
         {
             long[] c = Prueba.Institucion("IES SIN CAMBIOS");
-            FormCapturaInstituciones f = Abre("EditarDES", c, 2);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarDES", c, 2);
             Prueba.Escribe(f, "textBoxNombreDES", " DEPENDENCIA ");
             Assert.Equal("", Guarda(f));
 
@@ -149,12 +141,12 @@ namespace Alumnos_MovilidadIntercambio.Tests
         public void UnNombreEnBlancoSeRechaza()
         {
             long[] c = Prueba.Institucion("IES NOMBRE EN BLANCO");
-            FormCapturaInstituciones f = Abre("EditarIES", c, 3);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarIES", c, 3);
             Prueba.Escribe(f, "textBoxNombreIES", "   ");
             Assert.Equal("Te falta escribir el Nombre de la Institución", Guarda(f));
             f.Dispose();
 
-            f = Abre("AgregarCE", c, 2);
+            f = Prueba.Instituciones("AgregarCE", c, 2);
             Assert.Equal("Te falta escribir el Nombre de la Carrera", Guarda(f));
             Assert.False(f.IsDisposed);
             f.Dispose();

@@ -5,18 +5,10 @@ namespace Alumnos_MovilidadIntercambio.Tests
 {
     public class PruebasPaises
     {
-        static FormCapturaInstituciones AbreIES(string nombre, int clave_pais)
-        {
-            long[] c = Prueba.Institucion(nombre, clave_pais);
-            FormCapturaInstituciones f = new FormCapturaInstituciones(Prueba.CADENA, "EditarIES", c[0].ToString(), c[1].ToString(), c[2].ToString());
-            f.Show();
-            return f;
-        }
-
         [Fact]
         public void AgregarEditarYQuitarUnPais()
         {
-            FormCapturaInstituciones f = AbreIES("IES PAISES", 1);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarIES", Prueba.Institucion("IES PAISES", 1), 3);
             ComboBox paises = Prueba.Control<ComboBox>(f, "comboBoxPaises");
 
             Prueba.AlAbrirse("FormCapturaPais", d =>
@@ -49,7 +41,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         [Fact]
         public void UnPaisEnBlancoSeRechaza()
         {
-            FormCapturaInstituciones f = AbreIES("IES PAIS EN BLANCO", 1);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarIES", Prueba.Institucion("IES PAIS EN BLANCO", 1), 3);
             string paises = Prueba.Valor("SELECT COUNT(*) FROM paises");
             string mensaje = null;
             Prueba.AlAbrirse("FormCapturaPais", d =>
@@ -67,7 +59,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
         [Fact]
         public void NoSeQuitaUnPaisEnUso()
         {
-            FormCapturaInstituciones f = AbreIES("IES EN ESPAÑA", 2);
+            FormCapturaInstituciones f = Prueba.Instituciones("EditarIES", Prueba.Institucion("IES EN ESPAÑA", 2), 3);
             Assert.Equal("ESPAÑA", Prueba.Control<ComboBox>(f, "comboBoxPaises").Text);
             Assert.Equal("Este país no se puede quitar de la lista porque ya esta siendo usado en alguna Institución",
                 Prueba.Mensaje(() => Prueba.Oprime(f, "buttonQuitarPais")));
