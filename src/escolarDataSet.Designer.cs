@@ -898,6 +898,10 @@ namespace Alumnos_MovilidadIntercambio.escolarDataSetTableAdapters {
             }
         }
         
+        /// <summary>
+        ///The key of the row that this adapter inserted last. It comes from the insert command itself, since
+        ///MySqlConnector resets LAST_INSERT_ID() when the connection goes back to the pool.
+        ///</summary>
         public virtual long ultimoID() {
             return this._ultimoID;
         }
