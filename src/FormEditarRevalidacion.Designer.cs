@@ -609,7 +609,7 @@ namespace Alumnos_MovilidadIntercambio
             // FormEditarRevalidacion
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(192, 205, 229);
             this.ClientSize = new System.Drawing.Size(961, 336);
             this.Controls.Add(this.dataGridViewOpcionesBusqueda);

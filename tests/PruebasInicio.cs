@@ -40,5 +40,28 @@ namespace Alumnos_MovilidadIntercambio.Tests
             Inicia("revalidaciones", claves[0], claves[1], claves[2], "1001", "ICO", "2015", "ICO");
             Assert.Equal(typeof(FormSeleccionarRevalidacionMaterias), abierta);
         }
+
+        static void LeeCadena()
+        {
+            AppDomain.CurrentDomain.SetData("cadena", Properties.Settings.Default.escolarConnectionString);
+        }
+
+        /// <summary>
+        /// Inicia, en otro dominio, una copia del programa cuyo .config apunta a otra base de datos: sin
+        /// argumentos, Main lee el ajuste y se detiene en args[0]; el ajuste que leyó es el de ese .config.
+        /// </summary>
+        [Fact]
+        public void LaCadenaDeConexionSaleDelArchivoDeConfiguracionDelPrograma()
+        {
+            string carpeta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "programa_copiado")).FullName;
+            string programa = Path.Combine(carpeta, "Alumnos_MovilidadIntercambio.exe");
+            File.Copy(typeof(Program).Assembly.Location, programa, true);
+            File.WriteAllText(programa + ".config", File.ReadAllText(typeof(Program).Assembly.Location + ".config").Replace("Database=escolar;", "Database=otra;"));
+            AppDomain dominio = AppDomain.CreateDomain("programa", null, AppDomain.CurrentDomain.SetupInformation);
+            Assert.Throws<IndexOutOfRangeException>(() => dominio.ExecuteAssembly(programa, new string[0]));
+            dominio.DoCallBack(LeeCadena);
+            Assert.Equal("Server=localhost;Database=otra;User ID=escolar;Password=escolar", dominio.GetData("cadena"));
+            AppDomain.Unload(dominio);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -75,6 +76,20 @@ namespace Alumnos_MovilidadIntercambio.Tests
                 .Invoke(Grid(f), new object[] { new DataGridViewCellEventArgs(0, renglon) });
         }
 
+        /// <summary>
+        /// El interior, en la pantalla, de las dos primeras cajas de materias externas y de las dos de internas.
+        /// </summary>
+        static Rectangle[] Cajas(Form d)
+        {
+            Rectangle[] cajas = new Rectangle[4];
+            for (int i = 0; i < 4; i++)
+            {
+                TextBox t = Prueba.Control<TextBox>(d, (i < 2 ? "textBoxMateriaExterna" : "textBoxMateriaInterna") + (i % 2 + 1));
+                cajas[i] = t.RectangleToScreen(t.ClientRectangle);
+            }
+            return cajas;
+        }
+
         static string Pares(long[] c)
         {
             return Prueba.Valor("SELECT GROUP_CONCAT(CONCAT(e.nombre, '>', r.clave_materia_interna) ORDER BY r.id SEPARATOR ' ') " +
@@ -88,6 +103,7 @@ namespace Alumnos_MovilidadIntercambio.Tests
             long[] c = Prueba.Institucion("IES REVALIDA");
             FormSeleccionarRevalidacionMaterias f = Abre(c, 1, "");
             string opciones = null;
+            Rectangle[] cajas = null;
             Prueba.AlAbrirse("FormEditarRevalidacion", d =>
             {
                 Escribe(d, new[] { "ÁLGEBRA LINEAL", "GEOMETRÍA" }, new[] { "" });
@@ -98,12 +114,16 @@ namespace Alumnos_MovilidadIntercambio.Tests
                     Prueba.Escribe(d2, "textBoxMateriaInterna1", "CÁLCULO I");
                     Prueba.Oprime(d2, "buttonEqInt");
                     Prueba.Escribe(d2, "textBoxMateriaInterna2", "CÁLCULO II");
+                    cajas = Cajas(d2);
                     Prueba.Oprime(d2, "buttonAceptar");
                 });
             });
             Prueba.Oprime(f, "buttonAgregar");
 
             Assert.Equal("CÁLCULO I;CÁLCULO II;", opciones);
+            for (int i = 0; i < cajas.Length; i++)
+                for (int j = i + 1; j < cajas.Length; j++)
+                    Assert.False(cajas[i].IntersectsWith(cajas[j]), "Se enciman las cajas " + cajas[i] + " y " + cajas[j]);
             Assert.Equal("* ÁLGEBRA LINEAL * GEOMETRÍA => * CÁLCULO I * CÁLCULO II;", Lista(f));
             Assert.Equal("ÁLGEBRA LINEAL>1002 ÁLGEBRA LINEAL>1003 GEOMETRÍA>1002 GEOMETRÍA>1003", Pares(c));
             Assert.Equal("1", Prueba.Valor("SELECT COUNT(DISTINCT id_revalidacion) FROM materias_revalidaciones_externas WHERE clave_carrera_externa = ?", c[2]));

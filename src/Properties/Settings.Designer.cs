@@ -24,7 +24,6 @@ namespace Alumnos_MovilidadIntercambio.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("Server=localhost;Database=escolar;User ID=escolar;Password=escolar")]
         public string escolarConnectionString {
             get {
