@@ -774,7 +774,10 @@ namespace Alumnos_MovilidadIntercambio
             System.Data.DataTable tabla = this.facultadTableAdapter.GetData();
             if (tabla.Rows.Count > 0) textBoxEncabezadoInterno.Text += "" + tabla.Rows[0]["nombre"].ToString().Trim().ToUpper().Replace("-", "\r\n");
             if (EDITANDO != "") cargaRevalidacion();
-            PonVisible(1, 1);
+            for (int i = 1; i <= N_EQUIVALENCIAS_EXTERNAS; i++) PonVisible(1, i);
+            for (int i = 1; i <= N_EQUIVALENCIAS_INTERNAS; i++) PonVisible(2, i);
+            if (N_EQUIVALENCIAS_EXTERNAS == 5) panelExternas.Visible = false;
+            if (N_EQUIVALENCIAS_INTERNAS == 5) panelInternas.Visible = false;
             timerIniciaCursor.Start();
         }
 
@@ -807,6 +810,8 @@ namespace Alumnos_MovilidadIntercambio
                     asignaTexto(tabla.Rows[0]["nombre_materia_interna"].ToString());
                 }
             }
+            N_EQUIVALENCIAS_EXTERNAS = n - 1;
+            N_EQUIVALENCIAS_INTERNAS = m - 1;
         }
 
         /// <summary>

@@ -151,15 +151,19 @@ namespace Alumnos_MovilidadIntercambio.Tests
             Agrega(f, new[] { "ÓPTICA" }, new[] { "PROGRAMACIÓN" });
             Grid(f).Rows[0].Selected = true;
             string cargada = null;
+            bool visibles = false;
             Prueba.AlAbrirse("FormEditarRevalidacion", d =>
             {
                 cargada = Prueba.Control<TextBox>(d, "textBoxMateriaExterna1").Text + ">" + Prueba.Control<TextBox>(d, "textBoxMateriaInterna1").Text;
+                Prueba.Oprime(d, "buttonEqInt");
+                visibles = Prueba.Control<TextBox>(d, "textBoxMateriaInterna1").Visible && Prueba.Control<TextBox>(d, "textBoxMateriaInterna2").Visible;
                 Prueba.Escribe(d, "textBoxMateriaExterna1", "ÓPTICA AVANZADA");
                 Prueba.Oprime(d, "buttonAceptar");
             });
             Prueba.Oprime(f, "buttonEditar");
 
             Assert.Equal("ÓPTICA>PROGRAMACIÓN", cargada);
+            Assert.True(visibles);
             Assert.Equal("* ÓPTICA AVANZADA => * PROGRAMACIÓN;", Lista(f));
             Assert.Equal("ÓPTICA AVANZADA>1001", Pares(c));
             Assert.Equal("ÓPTICA AVANZADA", Prueba.Valor("SELECT GROUP_CONCAT(nombre) FROM materias_externas WHERE clave_carrera_externa = ?", c[2]));
