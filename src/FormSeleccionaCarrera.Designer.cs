@@ -71,7 +71,7 @@ namespace Alumnos_MovilidadIntercambio
             this.textBoxCarrera.Size = new System.Drawing.Size(555, 23);
             this.textBoxCarrera.TabIndex = 0;
             this.textBoxCarrera.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.textBoxCarrera.Enter += new System.EventHandler(this.textBox1_Enter);
+            this.textBoxCarrera.Enter += new System.EventHandler(this.textBoxCarrera_Enter);
             // 
             // comboBoxCarrera
             // 

@@ -38,7 +38,7 @@ namespace Alumnos_MovilidadIntercambio
             if (comboBoxCarrera.Items.Count > 0) comboBoxCarrera.SelectedIndex = 0;
         }
 
-        private void textBox1_Enter(object sender, EventArgs e)
+        private void textBoxCarrera_Enter(object sender, EventArgs e)
         {
             // The read-only text box sits over the combo at the same location; entering it moves
             // focus to the accept button.
