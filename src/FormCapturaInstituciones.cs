@@ -335,7 +335,6 @@ namespace Alumnos_MovilidadIntercambio
                         textBoxGrado.BackColor = Color.White;
                         comboBoxGrado.Visible = true;
                         pictureBoxGrado.Visible = true;
-                        pictureBoxGrado.Visible = true;
                         panelCamposRequeridos.Visible = true;
                         //Buscar datos
                         DataTable dt = institucionesTableAdapter.GetData(CLAVE_IES, CLAVE_DES, CLAVE_CE);
@@ -542,7 +541,7 @@ namespace Alumnos_MovilidadIntercambio
             if (MODALIDAD == Modalidad.AgregarIES)
             {
                 administraIESTableAdapter.insertar(textBoxNombreIES.Text,
-                    (decimal)Convert.ToInt32(PAISES.Rows[comboBoxPaises.SelectedIndex]["clave_pais"].ToString()));
+                    Convert.ToInt32(PAISES.Rows[comboBoxPaises.SelectedIndex]["clave_pais"].ToString()));
                 // Each insert needs the key created by the one before it. The institution's new
                 // key feeds the school insert, and the school's key feeds the programme insert, so
                 // these calls must stay in this order.
@@ -556,7 +555,7 @@ namespace Alumnos_MovilidadIntercambio
             else
                 if (MODALIDAD == Modalidad.EditarIES)
                     administraIESTableAdapter.editar(textBoxNombreIES.Text,
-                        (decimal)Convert.ToInt32(PAISES.Rows[comboBoxPaises.SelectedIndex]["clave_pais"].ToString()),
+                        Convert.ToInt32(PAISES.Rows[comboBoxPaises.SelectedIndex]["clave_pais"].ToString()),
                         Convert.ToInt64(CLAVE_IES));
                 else
                     if (MODALIDAD == Modalidad.AgregarDES)
