@@ -1181,10 +1181,7 @@ namespace Alumnos_MovilidadIntercambio
                 }
                 for (int i = 0; i < tablaTmp.Rows.Count; i++)
                 {
-                    string nombre = "";
-                    nombre = tablaTmp.Rows[i]["materia"].ToString();
-                    DataGridViewRow rowEspecial = new DataGridViewRow();
-                    rowEspecial.Height = 23;
+                    string nombre = tablaTmp.Rows[i]["materia"].ToString();
                     this.dataGridViewOpcionesBusqueda.Rows.Add();
                     this.dataGridViewOpcionesBusqueda.Rows[i].Cells[0].Value = nombre;
                 }
@@ -1478,11 +1475,10 @@ namespace Alumnos_MovilidadIntercambio
         {
             string[,,] tabla = new string[2, 5, 4];
 
-            bool noHayInternas = false;
             bool noHayExternas = false;
 
-            bool texto1 = false;
-            bool texto2 = false;
+            bool hayTextoInterno = false;
+            bool hayTextoExterno = false;
             // busca la clave de la materia y la clave del plan de estudios.
             for (int i = 1; i <= 2; i++)
                 for (int j = 1; j <= 5; j++)
@@ -1495,7 +1491,7 @@ namespace Alumnos_MovilidadIntercambio
                         // si estamos en la primera columna.
                         if (i == 1)
                         {
-                            texto2 = true;
+                            hayTextoExterno = true;
                             // busca clave de la materia a partir del nombre, primero para la externa.
                             System.Data.DataTable tabla2 = this.buscaClaveMateriasExternasTableAdapter.GetData(tabla[i - 1, j - 1, 1], CLAVE_IES, CLAVE_DES, CLAVE_CARRERA_EXTERNA);
                             if (tabla2.Rows.Count > 0)
@@ -1504,7 +1500,7 @@ namespace Alumnos_MovilidadIntercambio
                         }//si estamos en la segunda columna, interna.
                         else if (i == 2)
                         {
-                            texto1 = true;
+                            hayTextoInterno = true;
                             // busca clave de la materia que obtuvimos, para la interna.
                             System.Data.DataTable tabla2 = this.buscaClaveMateriaInternaTableAdapter.GetData(tabla[i - 1, j - 1, 1]);
                             if (tabla2.Rows.Count > 0)
@@ -1529,13 +1525,13 @@ namespace Alumnos_MovilidadIntercambio
                     }
                 }
             // Si no se han escrito materias no continúa y muestra mensaje.
-            if (!(texto1 && texto2)) return "Debes de escribir el nombre de las materias que quieres revalidar usando ambas columnas";
+            if (!(hayTextoInterno && hayTextoExterno)) return "Debes de escribir el nombre de las materias que quieres revalidar usando ambas columnas";
 
             // si no se detecto error, verifica que la revalidación no este ya asentada.
             if (!noHayExternas)
             {
-                // verifica que exista 1 registro.
-                bool existe = false;
+                // verifica que haya al menos un par de materias aún no registrado.
+                bool hayNueva = false;
                 for (int i = 0; i < 5; i++)
                 {
                     if (tabla[0, i, 0] != null)
@@ -1544,13 +1540,13 @@ namespace Alumnos_MovilidadIntercambio
                             {
                                 if (buscaRevalidacionesExistentesTableAdapter.GetData(System.Convert.ToInt32(tabla[0, i, 0]), System.Convert.ToInt32(tabla[1, j, 0])).Rows.Count == 0)
                                 {
-                                    existe = true;
+                                    hayNueva = true;
                                     break;
                                 }
                             }
-                    if (existe) break;
+                    if (hayNueva) break;
                 }
-                if (!existe) return "Esa revalidación ya existe.";
+                if (!hayNueva) return "Esa revalidación ya existe.";
             }
             // obtiene el valor de la última clave de revalidación.
             long id_revalidacion = 1;
